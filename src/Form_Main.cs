@@ -144,10 +144,10 @@ namespace LumpedEquiv
             ThicknessCorr();
             lmils = l * dimscale;
             Vrel = 1.0 / Math.Sqrt(ee);
-            // Electrical length in degrees from physical length in mils. For example, lmils = 1000
-            // and Vrel = 0.5 give 1000 * 360 / 0.5 / 11811.02 ≈ 60.96°. freq does not enter this
-            // expression.
-            theta = lmils * 360.0 / Vrel / 11811.02;
+            // Electrical length in degrees from physical length in mils. The free-space wavelength
+            // is 11811.02 * 1000 / freq mils, so lmils = 1000, Vrel = 0.5 and freq = 1000 give
+            // 1000 * 360 / 0.5 / 11811.02 ≈ 60.96°, twice that at 2000 MHz.
+            theta = lmils * 360.0 / Vrel / (11811.02 * 1000.0 / freq);
 
             textBox_Zo.Text = Zcalc.ToString("F1");
             textBox_ee.Text = ee.ToString("F2");
@@ -291,7 +291,7 @@ namespace LumpedEquiv
 
             lmils = l * dimscale;
             Vrel = 1.0 / Math.Sqrt(ee);
-            theta = lmils * 360.0 / Vrel / 11811.02;
+            theta = lmils * 360.0 / Vrel / (11811.02 * 1000.0 / freq);
 
             textBox_Zo.Text = Zo.ToString("F1");
             textBox_w.Text = w.ToString("F2");
@@ -452,7 +452,7 @@ namespace LumpedEquiv
             theta = arcs * 180.0 / Math.PI;
             // Inverse of the length-to-angle conversion in the analysis handler. It uses the Vrel
             // and Zo left by the last analysis or synthesis.
-            lmils = theta * Vrel * 11811.02 / 360.0;
+            lmils = theta * Vrel * (11811.02 * 1000.0 / freq) / 360.0;
             // Dividing by dimscale converts mils back to the selected unit.
             l = lmils / dimscale;
             textBox_theta.Text = theta.ToString("F1");
@@ -474,7 +474,7 @@ namespace LumpedEquiv
             }
             double arcs = Math.Asin(Ct * 2.0 * Math.PI * freq * Zo / 1000000.0);
             theta = arcs * 180.0 / Math.PI;
-            lmils = theta * Vrel * 11811.02 / 360.0;
+            lmils = theta * Vrel * (11811.02 * 1000.0 / freq) / 360.0;
             l = lmils / dimscale;
             textBox_theta.Text = theta.ToString("F1");
             textBox_l.Text = l.ToString("F1");

@@ -89,6 +89,29 @@ namespace LumpedEquiv.Tests
         }
 
         [Fact]
+        public void PhaseLengthAndSynthesisFollowTheFrequency()
+        {
+            Type("textBox_l", "1000");
+            Type("textBox_freq", "2000");
+            Press("buttonAnalyze");
+            Assert.Equal("111.65", Read("textBox_theta"));
+
+            Type("textBox_Lpi", "3.00");
+            Press("button_Pi");
+            Assert.Equal("48.8", Read("textBox_theta"));
+            Assert.Equal("436.7", Read("textBox_l"));
+
+            Type("textBox_Ct", "1.00");
+            Press("button_T");
+            Assert.Equal("349.8", Read("textBox_l"));
+
+            Type("textBox_l", "1000");
+            Type("textBox_Zo", "75");
+            Press("buttonSolveMicrostrip");
+            Assert.Equal("107.63", Read("textBox_theta"));
+        }
+
+        [Fact]
         public void MicronsAreTheUnitOfTheLengths()
         {
             ((RadioButton)Find("radioButton_microns")).Checked = true;
