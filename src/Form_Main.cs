@@ -140,7 +140,10 @@ namespace LumpedEquiv
             l = double.Parse(textBox_l.Text);
             theta = double.Parse(textBox_theta.Text);
 
-            Init();
+            if (!Init())
+            {
+                return;
+            }
             ThicknessCorr();
             lmils = l * dimscale;
             Vrel = 1.0 / Math.Sqrt(ee);
@@ -212,7 +215,7 @@ namespace LumpedEquiv
             Vrel = 1.0 / Math.Sqrt(ee);
         }
 
-        public void Init()
+        public bool Init()
         {
             if (radioButton_mils.Checked)
             {
@@ -240,37 +243,36 @@ namespace LumpedEquiv
             if (h <= 0.0)
             {
                 textBox_h.Text = "Invalid H";
-                return;
+                return false;
             }
 
-            // Each failing check returns at once, so the checks after it are skipped for that
-            // call.
+            // A failing check returns false at once, so the analysis stops; a value raised to
+            // its floor lets the checks after it go on.
             if (T <= 0.001)
             {
                 T = 0.001;
                 th = T * h;
                 textBox_th.Text = th.ToString("F2");
-                return;
             }
 
             if (U <= 0.01)
             {
                 textBox_w.Text = "Too Narrow";
-                return;
+                return false;
             }
 
             if ((w < 0.2) || (w > 500.0))
             {
                 textBox_w.Text = "Invalid W";
-                return;
+                return false;
             }
 
             if (freq <= 1.0)
             {
                 freq = 1.0;
                 textBox_freq.Text = freq.ToString("F0");
-                return;
             }
+            return true;
         }
 
         private void buttonSolveMicrostrip_Click(object sender, EventArgs e)
@@ -308,14 +310,21 @@ namespace LumpedEquiv
             Ein = double.Parse(textBox_er.Text);
             // Offsetting Z1 by 0.1 Ω guarantees the loop body runs at least once.
             Z1 = Zd + 0.1;
+            int passes = 0;
 
             // Newton-style search on the width ratio. It stops when the impedance is within 0.01 Ω
-            // of Zd.
+            // of Zd, or after 100 passes when no ratio reaches Zd (a target above what the
+            // narrowest ratio gives), leaving the last ratio and the impedance it gives.
             while (Math.Abs(Zd - Z1) > 0.01)
             {
                 if (U < 0.001)
                 {
                     U = 0.001;
+                }
+                if (++passes > 100)
+                {
+                    ThicknessCorr();
+                    return;
                 }
                 W1 = U;
                 ThicknessCorr();

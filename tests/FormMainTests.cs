@@ -59,6 +59,12 @@ namespace LumpedEquiv.Tests
 
             Assert.Equal("75.0", Read("textBox_Zo"));
             Assert.Equal("20.18", Read("textBox_w"));
+
+            // Above what the narrowest width gives: the search stops there and shows what it gives.
+            Type("textBox_Zo", "260");
+            Press("buttonSolveMicrostrip");
+            Assert.Equal("237.7", Read("textBox_Zo"));
+            Assert.Equal("0.03", Read("textBox_w"));
         }
 
         [Fact]
@@ -138,9 +144,15 @@ namespace LumpedEquiv.Tests
         {
             AnalyzeBoard("0.5", "25", "1.37", "45", "1000");
             Assert.Equal("1.00", Read("textBox_er"));
+            string zo = Read("textBox_Zo");
 
             AnalyzeBoard("4.55", "0", "1.37", "45", "1000");
             Assert.Equal("Invalid H", Read("textBox_h"));
+
+            AnalyzeBoard("4.55", "30", "0", "0.2", "1000");
+            Assert.Equal("Too Narrow", Read("textBox_w"));
+            // A refused analysis leaves the results as they were.
+            Assert.Equal(zo, Read("textBox_Zo"));
 
             AnalyzeBoard("4.55", "30", "0", "45", "1000");
             Assert.Equal("0.03", Read("textBox_th"));
