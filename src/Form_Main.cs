@@ -162,9 +162,9 @@ namespace LumpedEquiv
 
         public void MicroStripAnal()
         {
-            double TwoToFourth = Math.Pow(Uin, 4);
+            double UinToFourth = Math.Pow(Uin, 4);
             double A = 6.0 + (2.0 * Math.PI - 6.0) * Math.Pow(Math.E, -Math.Pow(30.666 / Uin, 0.7528));
-            double B = 1.0 + 0.0 * Math.Log((TwoToFourth + Math.Pow(Uin / 52.0, 2)) / (TwoToFourth + 0.432)) + (1.0 / 18.7) * Math.Log(1.0 + Math.Pow(Uin / 18.1, 3));
+            double B = 1.0 + 0.0 * Math.Log((UinToFourth + Math.Pow(Uin / 52.0, 2)) / (UinToFourth + 0.432)) + (1.0 / 18.7) * Math.Log(1.0 + Math.Pow(Uin / 18.1, 3));
             double BetaT = 0.564 * Math.Pow((Ein - 0.9) / (Ein + 3.0), 0.053);
 
             Ecalc = (Ein + 1.0) / 2.0 + (Ein - 1.0) / 2.0 * Math.Pow(1.0 + 10.0 / Uin, -B * BetaT);
