@@ -421,22 +421,22 @@ namespace LumpedEquiv
             }
 
             // Pi Network calculations
-            double square = Zo * Math.Sin(thetar);
-            double Denom1 = Zo * Math.Cos(thetar / 2.0) / Math.Sin(thetar / 2.0);
-            double Denom2 = Zo * Math.Tan(thetar / 2.0);
-            double Denom3 = Zo / Math.Sin(thetar);
+            double XLpi = Zo * Math.Sin(thetar);
+            double XCpi = Zo * Math.Cos(thetar / 2.0) / Math.Sin(thetar / 2.0);
+            double XLt = Zo * Math.Tan(thetar / 2.0);
+            double XCt = Zo / Math.Sin(thetar);
 
             // freq is in MHz, so the factor 1000 yields nH. For example, Zo = 50, θ = 30° and freq
             // = 1000 give 1000·25/6283.19 ≈ 3.98 nH.
-            Lpi = 1000.0 * square / 2.0 / Math.PI / freq;
+            Lpi = 1000.0 * XLpi / 2.0 / Math.PI / freq;
             // The factor 1e6 yields pF: C = tan(θ/2)/(Zo·ω). At 30°, 50 Ω and 1000 MHz this is
             // about 0.853 pF for each shunt capacitor.
-            Cpi = 1000000.0 / Denom1 / 2.0 / Math.PI / freq;
+            Cpi = 1000000.0 / XCpi / 2.0 / Math.PI / freq;
 
             // T Network calculations
-            Lt = 1000.0 * Denom2 / 2.0 / Math.PI / freq;
+            Lt = 1000.0 * XLt / 2.0 / Math.PI / freq;
             // Shunt C = sin(θ)/(Zo·ω). At 30°, 50 Ω and 1000 MHz this is about 1.59 pF.
-            Ct = 1000000.0 / Denom3 / 2.0 / Math.PI / freq;
+            Ct = 1000000.0 / XCt / 2.0 / Math.PI / freq;
 
             textBox_Lpi.Text = Lpi.ToString("F2");
             textBox_Cpi.Text = Cpi.ToString("F2");
